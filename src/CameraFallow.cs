@@ -23,7 +23,7 @@ public class CameraFallow : MonoBehaviour
         }
         MyPlayer = GameObject.FindGameObjectWithTag("Player").transform;
         // Measured after the position reset above, so the kept height gap starts from y = -1.
-        offcet = (transform.position - (MyPlayer.transform.position));
+        offcet = transform.position - MyPlayer.transform.position;
     }
    
     void Update()
